@@ -37,7 +37,7 @@ namespace myConsole
             }
         }
 
-            static void Main(string[] args)
+        static void Main(string[] args)
         {
             int endint = 5;
             // With no arguments or more than one, the default limit of 5 is kept.
