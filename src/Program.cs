@@ -47,7 +47,7 @@ namespace myConsole
                 // A zero or negative limit also prints nothing.
                 Int32.TryParse(args[0], out endint);
             }
-            for (int n = 1; n <= endint; n=(n+1))
+            for (int n = 1; n <= endint; n++)
             {
                 Console.WriteLine("{0}", n);
             }
